@@ -25,7 +25,7 @@ namespace UnitTestProject1
         {
             int first = 3;
             int second = 5;
-            int expected = 15;
+            int expected = 8;
             ConsoleApp27.Program program = new ConsoleApp27.Program();
             int res = program.slojeniya(first, second);
             Assert.AreEqual(expected, res);
