@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 
 namespace UnitTestProject1
@@ -29,6 +31,16 @@ namespace UnitTestProject1
             ConsoleApp27.Program program = new ConsoleApp27.Program();
             int res = program.slojeniya(first, second);
             Assert.AreEqual(expected, res);
+        }
+        [TestMethod]
+        public void TestMethod3()
+        {
+            StringWriter output = new StringWriter();
+            Console.SetIn(new StringReader("10\n3\n"));
+            Console.SetOut(output);
+            // Main is not public: the assembly's entry point runs it as the program starts.
+            typeof(ConsoleApp27.Program).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+            StringAssert.Contains(output.ToString(), "вычитание = 7");
         }
     }
 }
